@@ -4,6 +4,8 @@ using UnityEngine;
 [System.Serializable]
 public partial class UVAnim : MonoBehaviour
 {
+    public float speedX, speedY, offsetX, offsetY;
+
     public UVAnim()
     {
         // Default scroll rate is 4 texture units per second on each axis, set before inspector

@@ -1,0 +1,23 @@
+// The engine's part and no more: creates the scripts, ticks frames and passes on what the user gives.
+using System;
+using System.IO;
+using UnityEngine;
+
+class Program
+{
+	static void Main(string[] args)
+	{
+		var anim = new UVAnim();
+		Time.deltaTime = 0.02f;
+		for (int frame = 1; frame <= 3; frame++)
+		{
+			anim.Update();
+			var offset = anim.renderer.material.GetTextureOffset("_MainTex");
+			Console.WriteLine($"frame {frame}: {offset.x:0.##} {offset.y:0.##}");
+		}
+		var holder = new StringHolder();
+		holder.content = File.ReadAllLines(args[0]);
+		foreach (var line in holder.content)
+			Console.WriteLine(line);
+	}
+}
