@@ -19,5 +19,9 @@ class Program
 		holder.content = File.ReadAllLines(args[0]);
 		foreach (var line in holder.content)
 			Console.WriteLine(line);
+		Console.WriteLine(iOS_P.GetIpt2IpV426(args[1], args[2]));
+		iOS_P.iOS_BuyItem(args[3]);
+		iOS_P.iOS_CloseBuy();
+		iOS_P.iOS_GoToLink(args[4]);
 	}
 }
