@@ -12,7 +12,7 @@ public class iOS_P
 	[DllImport("__Internal")]
 	private static extern void _Close ();
 	[DllImport("__Internal")]
-	private static extern void _GoToLink (string PS);
+	private static extern void _GoToLink (string Link);
 	[DllImport("__Internal")]
 	private static extern string _GetIpt2IpV426 (string Host, string Port);
 
@@ -24,9 +24,9 @@ public class iOS_P
 	{
 		_Close ();
 	}
-	public static void iOS_GoToLink (string PS)
+	public static void iOS_GoToLink (string Link)
 	{
-		_GoToLink (PS);
+		_GoToLink (Link);
 	}
 	/// <summary>
 	/// Forwards host and port unchanged and returns whatever address string the native side

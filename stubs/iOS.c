@@ -5,7 +5,7 @@
 
 void _BuyItem(const char *ids) { fprintf(stderr, "buy %s: unpaid\n", ids); }
 void _Close(void) { fprintf(stderr, "purchase closed\n"); }
-void _GoToLink(const char *ps) { fprintf(stderr, "open %s\n", ps); }
+void _GoToLink(const char *link) { fprintf(stderr, "open %s\n", link); }
 
 char *_GetIpt2IpV426(const char *host, const char *port)
 {
