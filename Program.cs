@@ -1,4 +1,4 @@
-// The engine's part and no more: creates the scripts, ticks frames and passes on what the user gives.
+// Does the engine's part: creates the scripts, ticks frames and passes on what the user gives.
 using System;
 using System.IO;
 using UnityEngine;
